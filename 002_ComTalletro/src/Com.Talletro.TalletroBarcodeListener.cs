@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Com.Talletro {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.talletro']/interface[@name='TalletroBarcodeListener']"
-	[global::Android.Runtime.Register ("com/talletro/TalletroBarcodeListener", DoNotGenerateAcw=true)]
+	[Register ("com/talletro/TalletroBarcodeListener", "", "Com.Talletro.ITalletroBarcodeListenerInvoker")]
 	public interface ITalletroBarcodeListener : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.talletro']/interface[@name='TalletroBarcodeListener']/method[@name='barcodeScannedEvent' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='int']]"

@@ -236,13 +236,16 @@ namespace NewApp.Droid
 					return iLocalret;
 				}
 					
-				// Handlers are added with += on every button press, so each further press adds
-				// another copy of each handler and every event then fires that many times.
-				Talletro.Instance.TalletroConnectedEvent += new EventHandler(talletroConnectedEvent);
-				Talletro.Instance.TalletroDisconnectedEvent += new EventHandler(talletroDisconnectedEvent);
-				TalletroFingerprint.Instance.UserMessageEvent += new EventHandler<UserMessageEventEventArgs>(userMessageEvent);
-				TalletroFingerprint.Instance.ImageDataEvent += new EventHandler<ImageDataEventEventArgs>(imageDataEvent);
-				m_bListenersAttached = true;
+				// Handlers are added on the first button press only, so each event fires once
+				// however often the button is pressed.
+				if (m_bListenersAttached == false)
+				{
+					Talletro.Instance.TalletroConnectedEvent += new EventHandler(talletroConnectedEvent);
+					Talletro.Instance.TalletroDisconnectedEvent += new EventHandler(talletroDisconnectedEvent);
+					TalletroFingerprint.Instance.UserMessageEvent += new EventHandler<UserMessageEventEventArgs>(userMessageEvent);
+					TalletroFingerprint.Instance.ImageDataEvent += new EventHandler<ImageDataEventEventArgs>(imageDataEvent);
+					m_bListenersAttached = true;
+				}
 					
 				// Acquire exclusive access to the scanner. If device is off (screen not awake) it will light up when this returns.
 				Talletro.Instance.AcquireTalletro();
@@ -368,12 +371,10 @@ namespace NewApp.Droid
 		{
 			try
 			{
-				// P0 to P3 have the meanings shown below; width and height are read but not used
-				// here.
+				// P0 to P2 have the meanings shown below; width is read but not used here.
 				int type = e.P0;              //Message type
 				int progress = e.P1;          //Image progress (0-100)
 				int width = e.P2;             //Image width - Used for custom progress/custom ImageData scaling
-				int height = e.P3;            //Image height - Used for custom progress/custom ImageData scaling
 
 				if (type == USER_MESSAGE_PLACE_FINGER || type == USER_MESSAGE_PLACE_FINGER_ON_SENSOR || type == USER_MESSAGE_PLACE_FINGER_ON_SENSOR_AGAIN)
 				{
