@@ -21,9 +21,8 @@ namespace Android.Runtime
 
 	internal sealed class JMember
 	{
-		public JMember (JClass owner, string name, string signature, bool isStatic)
+		public JMember (string name, string signature, bool isStatic)
 		{
-			Owner = owner;
 			Name = name;
 			Signature = signature;
 			IsStatic = isStatic;
@@ -32,7 +31,6 @@ namespace Android.Runtime
 			Return = close < 0 ? signature : signature.Substring (close + 1);
 		}
 
-		public JClass Owner { get; }
 		public string Name { get; }
 		public string Signature { get; }
 		public bool IsStatic { get; }
@@ -301,7 +299,7 @@ namespace Android.Runtime
 
 		public static IntPtr Member (IntPtr clazz, string name, string signature, bool isStatic)
 		{
-			var m = new JMember (Class (clazz), name, signature, isStatic);
+			var m = new JMember (name, signature, isStatic);
 			lock (gate) {
 				members.Add (m);
 				return new IntPtr (members.Count - 1);
@@ -459,7 +457,7 @@ namespace Android.Runtime
 				lock (gate)
 					return Add (new Entry ());
 			}
-			var m = new JMember (c, "<init>", signature, false);
+			var m = new JMember ("<init>", signature, false);
 			var ctor = Resolve (c.Type, m, false);
 			var obj = Invoke (ctor, null, Unwrap (Read (m, args), ctor.GetParameters ()));
 			lock (gate)
