@@ -98,7 +98,7 @@ namespace NewApp.Tests
 			Device.Current.Connect ("SN0042", 80);
 			Assert.Equal (new [] { "Status: Talletro scanner connected", "Place finger" }, screen.Shown ("txtInstructions", "Place finger"));
 
-			Device.Current.PlaceFinger (Finger, 64, 80);
+			screen.Do ("finger " + WriteFinger () + " 64 80");
 			screen.Do ("disconnect");
 			screen.Do ("connect SN0042 80");
 			Assert.Equal ("Status: Talletro scanner connected", screen.Text ("txtInstructions"));
@@ -174,7 +174,7 @@ namespace NewApp.Tests
 			Assert.Equal (NotConnected, screen.Text ("txtInstructions"));
 
 			screen = Waiting ();
-			Device.Current.PlaceFinger (Finger, 64, 80);
+			screen.Do ("finger " + WriteFinger () + " 64 80");
 			screen.Do ("disconnect");
 			Assert.Equal ("Status: Talletro scanner disconnected", screen.Text ("txtInstructions"));
 		}
