@@ -38,11 +38,6 @@ namespace Android.OS
 		}
 	}
 
-	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
-	public sealed class Parcel : Java.Lang.Object
-	{
-	}
-
 	public enum ParcelableWriteFlags
 	{
 		None = 0,
