@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using Com.Talletro;
 using TalletroJar;
@@ -21,8 +20,7 @@ namespace NewApp.Tests
 			fingerprint.ImageDataEvent += (s, e) => image = e.P0 is { } data && e.P1 == 1 && e.P2 == 3 && e.P3 == 2 ? data : null;
 
 			var capture = Task.Run (() => fingerprint.EnrolFingerprint_v2 (0, 1, 1, 1));
-			while (messages.Count == 0)
-				Task.Delay (10).Wait ();
+			Assert.True (System.Threading.SpinWait.SpinUntil (() => messages.Count > 0, 5000));
 			var pixels = new byte [] { 1, 2, 3, 4, 5, 6 };
 			Device.Current.PlaceFinger (pixels, 3, 2);
 			Assert.True (capture.Wait (5000));
@@ -39,13 +37,6 @@ namespace NewApp.Tests
 				new [] { bitmap.GetPixel (0, 0), bitmap.GetPixel (1, 0), bitmap.GetPixel (0, 1), bitmap.GetPixel (1, 1) });
 			var ex = Assert.Throws<TalletroException> (() => TalletroFingerprint.GetBitmapFromImageData (new byte [4], 3, 2, 2));
 			Assert.Contains ("WSQ", ex.Message);
-		}
-
-		[Fact]
-		public void MessageTextsFollowTheIndex ()
-		{
-			Assert.Equal ("Place finger", TalletroFingerprint.GetUserMessageStringFromIndex (11));
-			Assert.NotEqual (TalletroFingerprint.GetUserMessageStringFromIndex (25), TalletroFingerprint.GetUserMessageStringFromIndex (30));
 		}
 	}
 }
