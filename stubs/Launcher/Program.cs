@@ -2,7 +2,6 @@
 // MainLauncher activity as Android would, runs the UI thread's queue and prints the screen, then
 // takes the user's and the device's actions as typed commands, one a line.
 using System;
-using System.IO;
 
 namespace Launcher
 {

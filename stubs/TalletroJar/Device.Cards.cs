@@ -77,12 +77,6 @@ namespace TalletroJar
 				tags.AddRange (shown);
 		}
 
-		public void RemoveTags ()
-		{
-			lock (gate)
-				tags.Clear ();
-		}
-
 		// ---- for the jar: the contactless field ----
 
 		/// <summary>The one card in the field, or null; two or more collide.</summary>

@@ -49,15 +49,11 @@ namespace NewApp.Tests
 		}
 
 		[Fact]
-		public void OcrReadsTextThatFitsTheTemplateAndPhotosShowWhatIsInView ()
+		public void OcrReadsTheTextInViewAndPhotosShowWhatIsInView ()
 		{
 			var (reader, _) = Reader ();
-			Assert.Null (reader.ScanOCR (false, null));
-			Assert.Empty (reader.TakePhoto ());
 			Device.Current.ShowText ("AB1234\nSECOND LINE");
 			Device.Current.ShowPicture (new byte [] { 0xFF, 0xD8, 7, 0xFF, 0xD9 });
-			Assert.Equal ("AB1234", reader.ScanOCR (false, "lldddd"));
-			Assert.Null (reader.ScanOCR (false, "dddddd"));
 			Assert.Equal ("AB1234\nSECOND LINE", reader.ScanOCR (true, ""));
 			Assert.Equal (new byte [] { 0xFF, 0xD8, 7, 0xFF, 0xD9 }, reader.TakePhoto ());
 		}

@@ -1,4 +1,5 @@
 using System.Linq;
+using Android.OS;
 using Com.Talletro;
 using TalletroJar;
 using Xunit;
@@ -79,6 +80,12 @@ namespace NewApp.Tests
 			var read = part4.ExchangeAPDU (new TalletroAPDU (new byte [] { 0x00, 0xB0, 0x00, 0x02, 0x04 }));
 			Assert.Equal (new byte [] { 0, 0xAA, 0xBB, 1 }, read.GetData ());
 			Assert.Equal ((0x90, 0x00, "9000"), (read.SW1, read.SW2, read.APDUStatus));
+			var parcel = Parcel.Obtain ();
+			read.WriteToParcel (parcel, ParcelableWriteFlags.None);
+			parcel.SetDataPosition (0);
+			var unparcelled = new TalletroResponseAPDU (parcel.CreateByteArray ());
+			Assert.Equal (new byte [] { 0, 0xAA, 0xBB, 1 }, unparcelled.GetData ());
+			Assert.Equal ((0x90, 0x00, 0), (unparcelled.SW1, unparcelled.SW2, read.DescribeContents ()));
 			var select = part4.ExchangeAPDU (new TalletroAPDU (new byte [] { 0x00, 0xA4, 0x04, 0x00, 0x00 }));
 			Assert.Equal ((false, "6D00"), (select.IsSuccessful, select.APDUStatus));
 			Assert.Equal ("6B00", part4.ExchangeAPDU (new TalletroAPDU (new byte [] { 0x00, 0xB0, 0x00, 0x07, 0x02 })).APDUStatus);

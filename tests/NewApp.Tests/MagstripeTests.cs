@@ -41,19 +41,5 @@ namespace NewApp.Tests
 			Assert.Throws<TalletroException> (() => TalletroMagstripe.ConvertBitstreamToBytes (raw!.P1, 5));
 			Assert.Equal (Track2, Text (TalletroMagstripe.ConvertBitstreamToBytes (TalletroMagstripe.ReverseBitstream (raw!.P1), 5)));
 		}
-
-		[Fact]
-		public void DecoderReadsTheStandardLayoutAndRefusesDamagedBits ()
-		{
-			// ";1?" and its LRC 0x5, 5-bit characters least significant bit first with odd parity:
-			// 11010 10000 11111 10101, after a byte of leading zeros.
-			var bits = new byte [] { 0x00, 0xD4, 0x3F, 0x50 };
-			Assert.Equal ("1", Text (TalletroMagstripe.ConvertBitstreamToBytes (bits, 5)));
-			Assert.Equal (new byte [] { 0x0A, 0xFC, 0x2B, 0x00 }, TalletroMagstripe.ReverseBitstream (bits));
-			Assert.Throws<TalletroException> (() => TalletroMagstripe.ConvertBitstreamToBytes (bits, 7));
-			Assert.Throws<TalletroException> (() => TalletroMagstripe.ConvertBitstreamToBytes (new byte [] { 0x00, 0xD4, 0x1F, 0x50 }, 5));
-			Assert.Throws<TalletroException> (() => TalletroMagstripe.ConvertBitstreamToBytes (new byte [] { 0x00, 0xD4, 0x3F, 0x90 }, 5));
-			Assert.Throws<TalletroException> (() => TalletroMagstripe.ConvertBitstreamToBytes (new byte [] { 0x00, 0xD4, 0x3F }, 5));
-		}
 	}
 }

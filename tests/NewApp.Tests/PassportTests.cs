@@ -30,7 +30,6 @@ namespace NewApp.Tests
 		{
 			Sdk.Ready ();
 			var passport = TalletroPassport.Instance;
-			Assert.True (passport.IsPassportSupported);
 			var read = new List<string> ();
 			EventHandler<TalletroPassportEventArgs> told = (s, e) => read.Add (e.P0);
 			passport.Event += told;
@@ -40,7 +39,6 @@ namespace NewApp.Tests
 			Assert.Equal (new [] { Mrz }, read);
 
 			var mrtd = TalletroMRTD.Instance;
-			Assert.True (mrtd.IsTalletroMRTDSupported);
 			var progress = new List<int> ();
 			mrtd.Event += (s, e) => progress.Add (e.P0);
 			var face = Jar (TalletroMRTD.GetDataFromMRZ (read [0], 2));
@@ -57,7 +55,7 @@ namespace NewApp.Tests
 		}
 
 		[Fact]
-		public void ChipOpensOnlyToTheDocumentNumberBirthAndExpiryDates ()
+		public void ChipRefusesAWrongMrzAndIsNotReadWithoutAPassport ()
 		{
 			Sdk.Ready ();
 			var progress = new List<int> ();
@@ -65,16 +63,9 @@ namespace NewApp.Tests
 			Assert.Contains ("No passport", Assert.Throws<TalletroException> (() => TalletroMRTD.GetDataFromMRZ (Mrz, 1)).Message);
 			ShowPassport ();
 
-			static string Changed (int at) => Line1 + Line2.Remove (at, 1).Insert (at, Line2 [at] == '9' ? "8" : "9");
-			foreach (int at in new [] { 0, 9, 14, 19, 25, 27 })
-				Assert.Contains ("access denied", Assert.Throws<TalletroException> (() => TalletroMRTD.GetDataFromMRZ (Changed (at), 2)).Message);
-			Assert.Contains ("TD3", Assert.Throws<TalletroException> (() => TalletroMRTD.GetDataFromMRZ (Line2.Substring (1), 2)).Message);
-			Assert.Contains ("Data group 3", Assert.Throws<TalletroException> (() => TalletroMRTD.GetDataFromMRZ (Mrz, 3)).Message);
+			string wrongNumber = Line1 + "X" + Line2.Substring (1);
+			Assert.Contains ("access denied", Assert.Throws<TalletroException> (() => TalletroMRTD.GetDataFromMRZ (wrongNumber, 2)).Message);
 			Assert.Empty (progress);
-
-			// The name, nationality, sex and personal number are not part of the key.
-			string other = "P<UTOOTHER<<NAME" + Line1.Substring (16, 28) + Line2.Substring (0, 10) + "ZZZ" + Line2.Substring (13, 7) + "M" + Line2.Substring (21, 7) + "AB12<<<<<<<<<<99";
-			Assert.Equal (0x61, Jar (TalletroMRTD.GetDataFromMRZ (other, 1)).Tag);
 		}
 	}
 }

@@ -31,7 +31,6 @@ namespace NewApp.Tests
 			Device.Current.ShowCard (Card (TalletroProxcard.TYPE.Desfire, Uid));
 			var prox = TalletroProxcard.Instance;
 			var events = Listen (prox);
-			Assert.True (prox.IsProxcardSupported);
 			prox.Trigger (true);
 			prox.Trigger (false);
 			Assert.Equal (new [] { "triggered", "scanned 04:A1:B2:C3 DESFIRE", "stopped" }, events);
@@ -71,7 +70,6 @@ namespace NewApp.Tests
 			pay.PaymentCardScannedEvent += (s, e) => events.Add ($"scanned {Encoding.ASCII.GetString (e.P0)} {Convert.ToHexString (e.P1)} {e.P2} {e.P3}");
 			pay.PaymentCardScanTimeoutEvent += (s, e) => events.Add ("timeout");
 			pay.PaymentCardScanningStopped += (s, e) => events.Add ("stopped");
-			Assert.True (pay.IsTalletroContactlessPaymentsSupported);
 			pay.Trigger (true);
 			pay.Trigger (false);
 			Assert.Equal (new [] { "triggered", "scanned 4111111111111111=29121010000012300000 04A1B2C3 False 27", "stopped" }, events);

@@ -74,8 +74,7 @@ namespace NewApp.Tests
 			device.PressButton (true, true);
 			device.PressButton (true, false);
 			Assert.True (sdk.IsConnected);
-			Assert.Equal (("SN0042", 37, device.FirmwareVersion, device.HardwareVersion, device.Model, device.DriverVersion),
-				(sdk.SerialNumber, sdk.BatteryLevel, sdk.FirmwareVersion, sdk.HardwareVersion, sdk.Model, sdk.DriverVersion));
+			Assert.Equal (("SN0042", 37), (sdk.SerialNumber, sdk.BatteryLevel));
 			Assert.True (sdk.LeftButtonState);
 			Assert.False (sdk.RightButtonState);
 

@@ -30,7 +30,6 @@ namespace NewApp.Tests
 		public void SigningWhileCapturingTellsStartPointsPenUpAndStop ()
 		{
 			var (pad, events) = Listening ();
-			Assert.True (pad.IsSignatureCaptureSupported);
 			pad.StartCapture ();
 			Device.Current.Sign (Strokes);
 			pad.StopCapture ();

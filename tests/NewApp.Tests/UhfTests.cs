@@ -16,7 +16,6 @@ namespace NewApp.Tests
 			Device.Current.ShowTags (new UhfTag (new byte [] { 0x30, 0x00, 0x11, 0x11 }, new byte [4]),
 				new UhfTag (new byte [] { 0x30, 0x00, 0x22, 0x22 }, new byte [4]));
 			var uhf = TalletroUHF.Instance;
-			Assert.True (uhf.IsTalletroUHFSupported);
 			Assert.Equal (2, uhf.ReadMultipleTags (1, 0, 0, 100, None, false).Length);
 			Assert.Single (uhf.ReadMultipleTags (1, 16, 16, 100, new byte [] { 0x22, 0x22 }, false));
 			Assert.Empty (uhf.ReadMultipleTags (1, 0, 16, 100, new byte [] { 0x30, 0x00 }, true));

@@ -3,6 +3,7 @@
 // TYPE speaks it; the cards answer from the device stand-in's field.
 using System;
 using System.Linq;
+using Android.OS;
 using TalletroJar;
 
 namespace com.talletro
@@ -212,6 +213,12 @@ namespace com.talletro
 		public int getSW2 () => apdu [^1];
 		public bool isSuccessful () => getSW1 () == 0x90 && getSW2 () == 0x00;
 		public string getAPDUStatus () => $"{getSW1 ():X2}{getSW2 ():X2}";
+
+		/// <summary>Parcelable: plain data only, so no special contents.</summary>
+		public int describeContents () => 0;
+
+		/// <summary>Parcelable: the whole response, data then SW1 SW2, as one byte array.</summary>
+		public void writeToParcel (Parcel dest, int flags) => dest.WriteByteArray (apdu);
 	}
 
 	public sealed class TalletroISO15693

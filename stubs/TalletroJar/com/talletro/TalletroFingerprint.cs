@@ -41,6 +41,8 @@ namespace com.talletro
 		{
 			var device = Device.Current;
 			device.Require (true);
+			if (imageType == ImageTypeWsq)
+				throw new TalletroException ("WSQ images can't be made: no WSQ encoder is available");
 			listeners.Tell ("userMessageEvent", UserMessage, PlaceFinger, 0, 0, null);
 			var (pixels, width, height) = device.WaitForFinger ();
 			try {
