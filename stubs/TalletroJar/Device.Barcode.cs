@@ -9,9 +9,9 @@ namespace TalletroJar
 		string? text;
 		byte []? picture;
 
-		public bool HasBarcode { get; set; } = true;
-		public bool HasImager { get; set; } = true;
-		public bool HasOcr { get; set; } = true;
+		public bool HasBarcode { get; } = true;
+		public bool HasImager { get; } = true;
+		public bool HasOcr { get; } = true;
 
 		/// <summary>A barcode held in view: its data and symbology (a TalletroBarcodeSymbology code).</summary>
 		public void ShowBarcode (string data, int symbology)

@@ -50,8 +50,8 @@ namespace TalletroJar
 		ProxCard? selected;
 		int readerKey = -1;
 
-		public bool HasCardReader { get; set; } = true;
-		public bool HasUhfReader { get; set; } = true;
+		public bool HasCardReader { get; } = true;
+		public bool HasUhfReader { get; } = true;
 
 		// ---- physical actions ----
 
@@ -102,18 +102,22 @@ namespace TalletroJar
 			}
 		}
 
+		/// <summary>The card of those types with that UID, if it is there and not halted.</summary>
+		ProxCard? Answering (int [] types, byte [] uid) =>
+			field.FirstOrDefault (c => types.Contains (c.Type) && !halted.Contains (c) && c.Uid.SequenceEqual (uid));
+
 		/// <summary>Selects the card of those types with that UID, if it is there and not halted.</summary>
 		internal ProxCard? Select (int [] types, byte [] uid)
 		{
 			lock (gate)
-				return selected = field.FirstOrDefault (c => types.Contains (c.Type) && !halted.Contains (c) && c.Uid.SequenceEqual (uid));
+				return selected = Answering (types, uid);
 		}
 
 		/// <summary>Halts the card with that UID (the selected one when null); false when none answers.</summary>
 		internal bool Halt (int [] types, byte []? uid)
 		{
 			lock (gate) {
-				var card = uid == null ? selected : field.FirstOrDefault (c => types.Contains (c.Type) && !halted.Contains (c) && c.Uid.SequenceEqual (uid));
+				var card = uid == null ? selected : Answering (types, uid);
 				if (card == null)
 					return false;
 				halted.Add (card);

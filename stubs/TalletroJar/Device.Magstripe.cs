@@ -12,7 +12,7 @@ namespace TalletroJar
 		/// <summary>Zeros the stripe carries before and after a track's characters.</summary>
 		const int Clocking = 12;
 
-		public bool HasMagstripe { get; set; } = true;
+		public bool HasMagstripe { get; } = true;
 
 		/// <summary>A card with these tracks' data (null or empty: a blank track) swiped, the wrong way round when backwards.</summary>
 		public void SwipeCard (string? track1, string? track2, string? track3, bool backwards = false)

@@ -9,7 +9,7 @@ namespace TalletroJar
 	{
 		(string Mrz, Dictionary<int, byte []> DataGroups)? passport;
 
-		public bool HasPassportReader { get; set; } = true;
+		public bool HasPassportReader { get; } = true;
 
 		/// <summary>A passport laid on the reader: its MRZ and its chip's data groups (each a BER-TLV file, by number).</summary>
 		public void ShowPassport (string mrz, IDictionary<int, byte []> dataGroups)

@@ -8,7 +8,7 @@ namespace TalletroJar
 	{
 		bool padCapturing;
 
-		public bool HasSignaturePad { get; set; } = true;
+		public bool HasSignaturePad { get; } = true;
 		public int PadWidth { get; set; } = 320;
 		public int PadHeight { get; set; } = 160;
 

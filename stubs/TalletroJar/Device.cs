@@ -23,10 +23,10 @@ namespace TalletroJar
 		public bool Connected { get; private set; }
 		public string SerialNumber { get; private set; } = "";
 		public int BatteryLevel { get; private set; }
-		public string FirmwareVersion { get; set; } = "1.0.0";
-		public string HardwareVersion { get; set; } = "A";
-		public string Model { get; set; } = "Talletro";
-		public string DriverVersion { get; set; } = "1.0";
+		public string FirmwareVersion { get; } = "1.0.0";
+		public string HardwareVersion { get; } = "A";
+		public string Model { get; } = "Talletro";
+		public string DriverVersion { get; } = "1.0";
 		public bool LeftButtonDown { get; private set; }
 		public bool RightButtonDown { get; private set; }
 
