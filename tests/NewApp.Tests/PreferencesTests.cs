@@ -18,6 +18,7 @@ namespace NewApp.Tests
 
 			sdk.SetIntPreference (TalletroPreferences.AutoPowerOffTimeInt, 120);
 			sdk.SetBoolPreference (TalletroMagstripePreferences.BeepOnScanBool, false);
+			sdk.SetIntPreference (TalletroProxcardPreferences.RegionCodeInt, 2);
 			Assert.Equal (120, sdk.GetIntPreference (TalletroPreferences.AutoPowerOffTimeInt));
 			Assert.Equal (300, sdk.GetDefaultIntPreference (TalletroPreferences.AutoPowerOffTimeInt));
 			Assert.False (sdk.GetBoolPreference (TalletroMagstripePreferences.BeepOnScanBool));
@@ -26,6 +27,7 @@ namespace NewApp.Tests
 			sdk.SavePreferences ();
 			Assert.Equal ("120", Device.Current.SavedPreferences ["TalletroPreferences.autoPowerOffTimeInt"]);
 			Assert.Equal ("false", Device.Current.SavedPreferences ["TalletroMagstripePreferences.beepOnScanBool"]);
+			Assert.Equal ("2", Device.Current.SavedPreferences ["TalletroProxcardPreferences.regionCodeInt"]);
 			sdk.ResetPreferences ();
 			Assert.Equal (300, sdk.GetIntPreference (TalletroPreferences.AutoPowerOffTimeInt));
 			Assert.True (sdk.GetBoolPreference (TalletroMagstripePreferences.BeepOnScanBool));

@@ -64,9 +64,6 @@ namespace Com.Talletro.Preferences {
 					return;
 				}
 
-				// Note that the RegionCodeInt value text differs in case from its registered field
-				// name regionCodeInt; code that splits key from default must keep the text as
-				// written.
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (
@@ -98,7 +95,7 @@ namespace Com.Talletro.Preferences {
 		public const string IClassReadProgrammedIDBool = (string) "TalletroProxcardPreferences.iClass_readProgrammedIDBool true";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.talletro.preferences']/class[@name='TalletroProxcardPreferences']/field[@name='regionCodeInt']"
 		[Register ("regionCodeInt")]
-		public const string RegionCodeInt = (string) "TalletroProxcardPreferences.RegionCodeInt 1";
+		public const string RegionCodeInt = (string) "TalletroProxcardPreferences.regionCodeInt 1";
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.talletro.preferences']/class[@name='TalletroProxcardPreferences']/field[@name='scanTimeoutInt']"
 		[Register ("scanTimeoutInt")]
 		public const string ScanTimeoutInt = (string) "TalletroProxcardPreferences.scanTimeoutInt 5000";
