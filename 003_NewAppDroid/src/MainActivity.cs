@@ -107,14 +107,18 @@ namespace NewApp.Droid
 		{
 			try
 			{
+				m_bLive = true;
+				m_bFirstLiveDone = true; // Set as the live scan starts, so a reconnect meanwhile starts no second one.
+
 				// Returns when successful or when user manually cancels or exception.
 				TalletroFingerprint.Instance.EnrolFingerprint_v2(m_iTemplateType, m_iImageType, 1, 1);
-
-				m_bLive = true;
-				m_bFirstLiveDone = true; // Set after first live scan button press.
 			}
 			catch (TalletroException ex)
 			{
+				// A failed live scan is not live, and the next connection starts another.
+				m_bLive = false;
+				m_bFirstLiveDone = false;
+
 				// The error kind is found by searching the exception text, so these branches
 				// depend on the exact wording of the SDK's messages.
 				if (ex.ToString().Contains("Talletro Not Connected") == true)
@@ -300,7 +304,7 @@ namespace NewApp.Droid
 		{
 			setText (Resource.Id.txtInstructions, "Status: Talletro scanner connected");
 
-			// Live scan starts on its own only until the first capture has been started; after
+			// Live scan starts on its own only until a capture is under way or has succeeded; after
 			// that, reconnecting does not restart it.
 			if (m_bFirstLiveDone == false)
 			{
