@@ -41,7 +41,7 @@ namespace NewApp.Droid
 
 		String m_sTalletroSerialNumber = string.Empty;
 		int m_iTalletroBatteryLevel;
-		bool m_bTalletroBatterlLevelFetched;
+		bool m_bTalletroBatteryLevelFetched;
 		int m_iTemplateType;
 		int m_iImageType = IMAGE_TYPE_RAW;
 		Bitmap m_oBMP;
@@ -94,7 +94,7 @@ namespace NewApp.Droid
 		{
 			// Start live scan.
 
-			m_bCaptured = false;	// Set to false so it keeps wating for another finger press.
+			m_bCaptured = false;	// Set to false so it keeps waiting for another finger press.
 
 			// EnrolFingerprint_v2 blocks until a capture, a cancel or an exception, so it runs off
 			// the UI thread to keep the screen responsive.
@@ -257,7 +257,7 @@ namespace NewApp.Droid
 			}
 			catch (Exception ex)
 			{
-				m_sLastError = "Error (AcquireScanner): " + ex.Message.ToString();
+				m_sLastError = "Error (AcquireScanner): " + ex.Message;
 				return 1;
 			}
 			return 0;
@@ -287,11 +287,11 @@ namespace NewApp.Droid
 			try
 			{
 				m_iTalletroBatteryLevel = Talletro.Instance.BatteryLevel;
-				m_bTalletroBatterlLevelFetched = true;
+				m_bTalletroBatteryLevelFetched = true;
 			}
 			catch (TalletroException ex)
 			{
-				// -1 marks the level as unknown, and m_bTalletroBatterlLevelFetched is left as it
+				// -1 marks the level as unknown, and m_bTalletroBatteryLevelFetched is left as it
 				// was.
 				m_iTalletroBatteryLevel = -1;  // Invalid battery level indicator.
 				m_sLastError = "Error (getBatteryLevel): " + ex.ToString();
@@ -327,7 +327,7 @@ namespace NewApp.Droid
 
 		public void imageDataEvent(object sender, ImageDataEventEventArgs e)
 		{
-			byte[] imageData = e.P0; //Image data for displaing on screen
+			byte[] imageData = e.P0; //Image data for displaying on screen
 			int imageType = e.P1;    //Image data type (1=Raw, 3=WSQ)
 			int width = e.P2;        //Image width
 			int height = e.P3;       //Image height
